@@ -1,0 +1,49 @@
+using System.Drawing;
+namespace DrawRotatedText
+{
+    partial class frm31DrawRotatedText
+    {
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // frm31DrawRotatedText
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(495, 168);
+            this.Name = "frm31DrawRotatedText";
+            this.Text = "DrawRotatedText";
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.frm31DrawRotatedText_Paint);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}
