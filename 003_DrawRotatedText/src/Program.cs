@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -49,5 +50,14 @@ namespace DrawRotatedText
             gr.Restore(state);
         }
 
+    }
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new frm31DrawRotatedText());
+        }
     }
 }
