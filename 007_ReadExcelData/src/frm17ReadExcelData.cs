@@ -62,6 +62,20 @@ namespace ReadExcelData
             this.Cursor = Cursors.Default;
         }
 
+        private void SetTitleAndListValues(Excel.Worksheet xlSheet, int row, int col, Label titleLabel, ListBox itemsListBox)
+        {
+            Excel.Range cells = xlSheet.Cells;
+            titleLabel.Text = ((Excel.Range)cells[row, col]).Text.ToString();
+            // Each click reads the file again, so the earlier items go first. The items are the
+            // cells below the title, down to the first empty one.
+            itemsListBox.Items.Clear();
+            string text;
+            while ((text = ((Excel.Range)cells[++row, col]).Text.ToString()) != "")
+            {
+                itemsListBox.Items.Add(text);
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
