@@ -49,6 +49,7 @@ namespace DesktopParts.Tests
                     Assert.True(File.Exists(sound), name + " played nothing");
                 }
             }
+            Directory.Delete(folder, true);
         }
     }
 }
