@@ -13,13 +13,15 @@ namespace FolderDialog
 
     private void folderBrowserDialogButton_Click(object sender, EventArgs e)
     {
-      FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-      // Starts the browser at the text box path, whether typed or previously picked.
-      folderBrowserDialog.SelectedPath = folderTextBox.Text;
-      // Cancelling keeps the existing text.
-      if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+      using (FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog())
       {
-        folderTextBox.Text = folderBrowserDialog.SelectedPath;
+        // Starts the browser at the text box path, whether typed or previously picked.
+        folderBrowserDialog.SelectedPath = folderTextBox.Text;
+        // Cancelling keeps the existing text.
+        if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+        {
+          folderTextBox.Text = folderBrowserDialog.SelectedPath;
+        }
       }
     }
 
