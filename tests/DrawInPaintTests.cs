@@ -15,7 +15,7 @@ namespace DesktopParts.Tests
                 form.Show();
                 // The box is anchored on all sides, so it grows with the form.
                 form.ClientSize = new Size(400, 300);
-                Control box = form.Controls["picEllipse"];
+                Control box = form.Controls["ellipsePictureBox"];
                 int width = box.ClientSize.Width, height = box.ClientSize.Height;
                 Assert.True(width > 300);
                 using (Bitmap bitmap = Drawing.Draw(box))

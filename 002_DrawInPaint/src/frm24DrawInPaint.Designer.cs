@@ -32,14 +32,14 @@ namespace DrawInPaint
             ((System.ComponentModel.ISupportInitialize)(this.ellipsePictureBox)).BeginInit();
             this.SuspendLayout();
             // 
-            // picEllipse
+            // ellipsePictureBox
             // 
             this.ellipsePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.ellipsePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.ellipsePictureBox.Location = new System.Drawing.Point(12, 12);
-            this.ellipsePictureBox.Name = "picEllipse";
+            this.ellipsePictureBox.Name = "ellipsePictureBox";
             this.ellipsePictureBox.Size = new System.Drawing.Size(260, 165);
             this.ellipsePictureBox.TabIndex = 1;
             this.ellipsePictureBox.TabStop = false;
