@@ -21,7 +21,7 @@ namespace ReadExcelData
         private ListBox items1ListBox;
         private Label title1Label;
         private TextBox fileTextBox;
-        private Label label1;
+        private Label fileLabel;
         private Button readButton;
 
         private System.ComponentModel.IContainer components = null;
@@ -92,7 +92,7 @@ namespace ReadExcelData
             this.items1ListBox = new ListBox();
             this.title1Label = new Label();
             this.fileTextBox = new TextBox();
-            this.label1 = new Label();
+            this.fileLabel = new Label();
             this.readButton = new Button();
             this.SuspendLayout();
             // 
@@ -143,14 +143,14 @@ namespace ReadExcelData
             this.fileTextBox.TabIndex = 9;
             this.fileTextBox.Text = "Items.xlsx";
             // 
-            // label1
+            // fileLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new Point(12, 13);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(26, 13);
-            this.label1.TabIndex = 11;
-            this.label1.Text = "File:";
+            this.fileLabel.AutoSize = true;
+            this.fileLabel.Location = new Point(12, 13);
+            this.fileLabel.Name = "fileLabel";
+            this.fileLabel.Size = new Size(26, 13);
+            this.fileLabel.TabIndex = 11;
+            this.fileLabel.Text = "File:";
             // 
             // readButton
             // 
@@ -174,7 +174,7 @@ namespace ReadExcelData
             this.Controls.Add(this.items1ListBox);
             this.Controls.Add(this.title1Label);
             this.Controls.Add(this.fileTextBox);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.fileLabel);
             this.Controls.Add(this.readButton);
             this.Name = "frm17ReadExcelData";
             this.Text = "ReadExcelData";
