@@ -40,16 +40,16 @@ namespace WpfBlinkingLabel {
         private void TheTimer_Tick(object sender, System.EventArgs e) {
             // BlinkOn only decides which colour pair this tick applies, so the first tick (flag
             // false) paints light green on red, the next red on light green, and so on.
-            if ((this.BlinkOn == true)) {
-                this.timerLabel.Foreground = ((System.Windows.Media.Brush)(System.Windows.Media.Brushes.Red));
-                this.timerLabel.Background = ((System.Windows.Media.Brush)(System.Windows.Media.Brushes.LightGreen));
+            if (this.BlinkOn) {
+                this.timerLabel.Foreground = System.Windows.Media.Brushes.Red;
+                this.timerLabel.Background = System.Windows.Media.Brushes.LightGreen;
             }
             else {
-                this.timerLabel.Foreground = ((System.Windows.Media.Brush)(System.Windows.Media.Brushes.LightGreen));
-                this.timerLabel.Background = ((System.Windows.Media.Brush)(System.Windows.Media.Brushes.Red));
+                this.timerLabel.Foreground = System.Windows.Media.Brushes.LightGreen;
+                this.timerLabel.Background = System.Windows.Media.Brushes.Red;
             }
             // Flipping the flag after painting makes successive ticks alternate.
-            this.BlinkOn = !(this.BlinkOn);
+            this.BlinkOn = !this.BlinkOn;
         }
     }
 }
