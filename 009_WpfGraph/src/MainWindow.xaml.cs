@@ -67,7 +67,7 @@ namespace WpfGraph
                 for (double x = xMin; x <= xMax; x += 10)
                 {
                     // Random.Next excludes its upper bound, so each step moves y by -10 to +9, a
-                    // slight downward-on-screen drift toward smaller values. The clamps keep y
+                    // slight upward drift on screen, toward smaller values. The clamps keep y
                     // inside [yMin, yMax].
                     y = rand.Next(y - 10, (y + 10));
                     if (y < yMin) y = (int)yMin;
